@@ -964,4 +964,15 @@ public class kategoria_drzewo {
     }
 }
 
+/// <summary>
+///Struktura opcji importu ogłoszeń
+///</summary>
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soaptest.webapi-beta.obririx.pl/dom.html")]
+public class import_ogloszen_opcje {
+}
+
 #pragma warning restore 1591
