@@ -30,6 +30,8 @@ namespace WebApiStub
         readonly Dictionary<int, dane_kontaktu> kontakty = new Dictionary<int, dane_kontaktu>();
         readonly Dictionary<int, inwestycja> inwestycje = new Dictionary<int, inwestycja>();
         readonly string katalogZdjec = Path.Combine(Path.GetTempPath(), "WebApiStub");
+        // The one account, and its points, as the settings give them at start.
+        readonly string[] konto = new[] { "login", "haslo", "klucz_webapi" }.Select(k => ConfigurationManager.AppSettings[k]).ToArray();
         int punkty = int.Parse(ConfigurationManager.AppSettings["punkty"]);
         int ostatnieOgloszenie, ostatnieZdjecie, ostatnieWideo, ostatniKontakt, ostatniaInwestycja;
 
@@ -41,8 +43,7 @@ namespace WebApiStub
 
         public string zaloguj(string login, string haslo, string klucz_webapi, int id_kategoria, int wersja_webapi, out string czas_serwera, out string info)
         {
-            var konto = ConfigurationManager.AppSettings;
-            if (login != konto["login"] || haslo != konto["haslo"] || klucz_webapi != konto["klucz_webapi"])
+            if (!new[] { login, haslo, klucz_webapi }.SequenceEqual(konto))
                 throw new InvalidOperationException("Błędny login, hasło lub klucz webapi");
             string sesja = Guid.NewGuid().ToString("N");
             sesje.Add(sesja);
