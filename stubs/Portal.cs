@@ -119,8 +119,9 @@ namespace WebApiStub
             var import = Kategoria(id_kategoria).Values.Select(wpis =>
             {
                 var o = new ogloszenie_import { liczba_punktow_wyroznienia = wpis.Punkty, liczba_punktow_wyroznieniaSpecified = true };
+                var dane = ZeZdjeciami(wpis);
                 foreach (var pole in typeof(ogloszenie).GetProperties())
-                    typeof(ogloszenie_import).GetProperty(pole.Name)?.SetValue(o, pole.GetValue(ZeZdjeciami(wpis)));
+                    typeof(ogloszenie_import).GetProperty(pole.Name)?.SetValue(o, pole.GetValue(dane));
                 return o;
             }).ToArray();
             ilosc_ogloszen = import.Length;
