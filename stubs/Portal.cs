@@ -119,9 +119,9 @@ namespace WebApiStub
             var import = Kategoria(id_kategoria).Values.Select(wpis =>
             {
                 var o = new ogloszenie_import { liczba_punktow_wyroznienia = wpis.Punkty, liczba_punktow_wyroznieniaSpecified = true };
-                var dane = ZeZdjeciami(wpis);
+                var zeZdjeciami = ZeZdjeciami(wpis);
                 foreach (var pole in typeof(ogloszenie).GetProperties())
-                    typeof(ogloszenie_import).GetProperty(pole.Name)?.SetValue(o, pole.GetValue(dane));
+                    typeof(ogloszenie_import).GetProperty(pole.Name)?.SetValue(o, pole.GetValue(zeZdjeciami));
                 return o;
             }).ToArray();
             ilosc_ogloszen = import.Length;
