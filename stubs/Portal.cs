@@ -69,6 +69,11 @@ namespace WebApiStub
             return znalezione;
         }
 
+        Wpis Ogloszenie(int id_kategoria, int id_ogloszenie)
+        {
+            return Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia");
+        }
+
         static ogloszenie ZeZdjeciami(Wpis wpis)
         {
             wpis.Dane.zdjecia = wpis.Zdjecia.Select(z => z.Value).ToArray();
@@ -85,18 +90,18 @@ namespace WebApiStub
 
         public bool aktualizuj_ogloszenie(string sesja, int id_kategoria, ogloszenie ogloszenie)
         {
-            Znajdz(Kategoria(id_kategoria), ogloszenie.id, "ogłoszenia").Dane = ogloszenie;
+            Ogloszenie(id_kategoria, ogloszenie.id).Dane = ogloszenie;
             return true;
         }
 
         public ogloszenie pobierz_ogloszenie(string sesja, int id_kategoria, int id_ogloszenie)
         {
-            return ZeZdjeciami(Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia"));
+            return ZeZdjeciami(Ogloszenie(id_kategoria, id_ogloszenie));
         }
 
         public bool usun_ogloszenie(string sesja, int id_kategoria, int id_ogloszenie)
         {
-            Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia");
+            Ogloszenie(id_kategoria, id_ogloszenie);
             Kategoria(id_kategoria).Remove(id_ogloszenie);
             if (!usuniete.ContainsKey(id_kategoria))
                 usuniete[id_kategoria] = new List<int>();
@@ -137,7 +142,7 @@ namespace WebApiStub
 
         public bool wyroznij_ogloszenie(string sesja, int id_kategoria, int id_ogloszenie, int liczbapunktow)
         {
-            var wpis = Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia");
+            var wpis = Ogloszenie(id_kategoria, id_ogloszenie);
             if (liczbapunktow > punkty)
                 throw new InvalidOperationException("Za mało punktów: dostępnych " + punkty);
             punkty -= liczbapunktow;
@@ -155,7 +160,7 @@ namespace WebApiStub
 
         int DodajZdjecie(int id_kategoria, int id_ogloszenie, string sciezka)
         {
-            var wpis = Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia");
+            var wpis = Ogloszenie(id_kategoria, id_ogloszenie);
             var zdjecie = new zdjecie { numer = (++wpis.OstatniNumer).ToString(), sciezka_duze = sciezka, sciezka_srednie = sciezka, sciezka_male = sciezka };
             wpis.Zdjecia.Add(new KeyValuePair<int, zdjecie>(++ostatnieZdjecie, zdjecie));
             return ostatnieZdjecie;
@@ -179,31 +184,31 @@ namespace WebApiStub
 
         public bool usun_zdjecie(string sesja, int id_kategoria, int id_ogloszenie, int nr_zdjecia)
         {
-            Usun(Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia").Zdjecia, z => z.Value.numer == nr_zdjecia.ToString(), "zdjęcia o numerze " + nr_zdjecia);
+            Usun(Ogloszenie(id_kategoria, id_ogloszenie).Zdjecia, z => z.Value.numer == nr_zdjecia.ToString(), "zdjęcia o numerze " + nr_zdjecia);
             return true;
         }
 
         public bool usun_zdjecie_id(string sesja, int id_kategoria, int id_ogloszenie, int id)
         {
-            Usun(Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia").Zdjecia, z => z.Key == id, "zdjęcia o id " + id);
+            Usun(Ogloszenie(id_kategoria, id_ogloszenie).Zdjecia, z => z.Key == id, "zdjęcia o id " + id);
             return true;
         }
 
         public bool dodaj_wideo(string sesja, int id_kategoria, int id_ogloszenie, string url_wideo)
         {
             var wideo = new wideo { id = (++ostatnieWideo).ToString(), sciezka = url_wideo, stan = "dodane" };
-            Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia").Wideo.Add(wideo);
+            Ogloszenie(id_kategoria, id_ogloszenie).Wideo.Add(wideo);
             return true;
         }
 
         public wideo[] pobierz_liste_wideo(string sesja, int id_kategoria, int id_ogloszenie)
         {
-            return Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia").Wideo.ToArray();
+            return Ogloszenie(id_kategoria, id_ogloszenie).Wideo.ToArray();
         }
 
         public bool usun_wideo(string sesja, int id_kategoria, int id_ogloszenie, string id)
         {
-            Usun(Znajdz(Kategoria(id_kategoria), id_ogloszenie, "ogłoszenia").Wideo, w => w.id == id, "wideo o id " + id);
+            Usun(Ogloszenie(id_kategoria, id_ogloszenie).Wideo, w => w.id == id, "wideo o id " + id);
             return true;
         }
 
