@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-using System;
-
 
 /// <summary>
 ///Struktura adresu url zdjęcia dodanego do ogłoszenia
